@@ -1,4 +1,4 @@
-// A stand-in for the Unity engine: only the members that src/ calls.
+// A stand-in for the Unity engine: only what src/ calls.
 using System.Collections.Generic;
 using System.Reflection;
 

@@ -5,7 +5,7 @@ public class SoundTests {
 	[Fact]
 	public void GunPlaysNamedClipOnce() {
 		var gun = new GunSound { GunAud = new AudioClip(), Laser1Aud = new AudioClip(), Laser2Aud = new AudioClip() };
-		var other = new GunSound();
+		var other = new GunSound { Laser2Aud = new AudioClip() };
 		gun.SendMessage("Start");
 		other.SendMessage("Start");
 		PlayerPrefs.SetInt("SFX", 1);
